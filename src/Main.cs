@@ -112,7 +112,7 @@ namespace Manegment_Gym
 
         private void ListMembers_Click(object sender, EventArgs e)
         {
-            ListAllMembers M = new ListAllMembers();
+            memberlists M = new memberlists();
             M.ShowDialog();
         }
 

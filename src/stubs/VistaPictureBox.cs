@@ -1,0 +1,7 @@
+// Stand-in for the VistaPictureBox control: a plain PictureBox.
+namespace VistaPicturebox
+{
+    public class VistaPictureBox : System.Windows.Forms.PictureBox
+    {
+    }
+}
