@@ -84,6 +84,19 @@ namespace Manegment_Gym.Tests
             return ms.ToArray();
         }
 
+        static void TwoMembers()
+        {
+            Sql("insert into Members(name,family,cmeli,picture) values(?,?,?,?)", "علی", "رضایی", "111", Png());
+            Sql("insert into Members(name,family,cmeli,picture) values(?,?,?,?)", "مریم", "احمدی", "222", Png());
+        }
+
+        // One card expired long ago, one expiring today.
+        void TwoCards()
+        {
+            Sql("insert into Card(namefamily,cmeli,expirationdate) values(?,?,?)", "علی رضایی", "111", "1400/01/01");
+            Sql("insert into Card(namefamily,cmeli,expirationdate) values(?,?,?)", "مریم احمدی", "222", today);
+        }
+
         static Control Control(Form form, string name)
         {
             return form.Controls.Find(name, true)[0];
@@ -119,24 +132,21 @@ namespace Manegment_Gym.Tests
         [Fact]
         public void ListAllMembersShowsMembers()
         {
-            Sql("insert into Members(name,family,cmeli,picture) values(?,?,?,?)", "علی", "رضایی", "111", new byte[] { 1 });
-            Sql("insert into Members(name,family,cmeli,picture) values(?,?,?,?)", "مریم", "احمدی", "222", new byte[] { 2 });
+            TwoMembers();
             Menu("ListMembers", f => Assert.Equal(new[] { "علی", "مریم" }, Column(f, "dgv_memberlists", 1)));
         }
 
         [Fact]
         public void ListCardsShowsEveryCard()
         {
-            Sql("insert into Card(namefamily,cmeli,expirationdate) values(?,?,?)", "علی رضایی", "111", "1400/01/01");
-            Sql("insert into Card(namefamily,cmeli,expirationdate) values(?,?,?)", "مریم احمدی", "222", today);
+            TwoCards();
             Menu("ListCards", f => Assert.Equal(new[] { "111", "222" }, Column(f, "dgv_cards", 1)));
         }
 
         [Fact]
         public void ListCardExpireShowsOnlyCardsExpiringToday()
         {
-            Sql("insert into Card(namefamily,cmeli,expirationdate) values(?,?,?)", "علی رضایی", "111", "1400/01/01");
-            Sql("insert into Card(namefamily,cmeli,expirationdate) values(?,?,?)", "مریم احمدی", "222", today);
+            TwoCards();
             Menu("ListCardsExpire", f => Assert.Equal(new[] { "222" }, Column(f, "dgv_cards", 1)));
         }
     
@@ -175,7 +185,7 @@ namespace Manegment_Gym.Tests
         [Fact]
         public void CardsRegistersTheMemberPickedInMemberlists()
         {
-            Sql("insert into Members(name,family,cmeli,picture) values(?,?,?,?)", "علی", "رضایی", "111", Png());
+            TwoMembers();
             Menu("RegCards", f =>
             {
                 Click(f, "btn_register");
@@ -194,8 +204,7 @@ namespace Manegment_Gym.Tests
         [Fact]
         public void FeesAreRegisteredListedAndPaid()
         {
-            Sql("insert into Members(name,family,cmeli,picture) values(?,?,?,?)", "علی", "رضایی", "111", new byte[] { 1 });
-            Sql("insert into Members(name,family,cmeli,picture) values(?,?,?,?)", "مریم", "احمدی", "222", new byte[] { 2 });
+            TwoMembers();
             Menu("PaymentFee", f => Click(f, "btn_pay"));
             Menu("RegFee", f =>
             {
