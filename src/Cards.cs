@@ -39,13 +39,14 @@ namespace Manegment_Gym
             txt_namefamily.Text = name + " " + family;
             txt_cmeli.Text = cmeli;
             this.picture = picture;
-            pic_member.Image = Image.FromStream(new MemoryStream(picture));
+            pic_member.Image = picture == null ? null : Image.FromStream(new MemoryStream(picture));
         }
 
         private void btn_members_Click(object sender, EventArgs e)
         {
             memberlists M = new memberlists();
             M.ShowDialog();
+            M.Dispose();
         }
 
         private void btn_register_Click(object sender, EventArgs e)
@@ -61,7 +62,7 @@ namespace Manegment_Gym
             cmd.Parameters.AddWithValue("@issuedate", txt_issuedate.Text);
             cmd.Parameters.AddWithValue("@expirationdate", txt_expirationdate.Text);
             cmd.Parameters.AddWithValue("@regdate", ShamsiDateTime.MyDate.DateShamsi());
-            cmd.Parameters.AddWithValue("@picture", picture);
+            cmd.Parameters.AddWithValue("@picture", (object)picture ?? DBNull.Value);
             con.Open();
             cmd.ExecuteNonQuery();
             con.Close();

@@ -2,7 +2,7 @@ namespace Manegment_Gym
 {
     public class Connection
     {
-        // Relative, so it is the Gym.accdb in the working folder that Backup and Restore copy.
-        public static string con = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=Gym.accdb";
+        // The Gym.accdb beside the program, whatever the working directory; Backup and Restore copy it.
+        public static string con = "Provider=Microsoft.ACE.OLEDB.12.0;Data Source=" + System.IO.Path.Combine(System.AppDomain.CurrentDomain.BaseDirectory, "Gym.accdb");
     }
 }

@@ -18,9 +18,9 @@ namespace Manegment_Gym
             DataTable table1 = new DataTable();
             // OLE DB binds ? placeholders by position and ignores parameter names, so add
             // parameters in placeholder order.
-            OleDbCommand cmd = new OleDbCommand("select * from Card where expirationdate=?", con);
-            // This is an exact string match on today's Shamsi date, so cards that expired on
-            // earlier days are not listed.
+            OleDbCommand cmd = new OleDbCommand("select * from Card where expirationdate<=?", con);
+            // Shamsi dates are zero-padded yyyy/MM/dd text, so this lists every card that
+            // expired on or before today.
             cmd.Parameters.AddWithValue("@expirationdate", ShamsiDateTime.MyDate.DateShamsi());
             OleDbDataAdapter adapter = new OleDbDataAdapter(cmd);
             adapter.Fill(table1);

@@ -18,55 +18,63 @@ namespace Manegment_Gym
         {
             Members m = new Members();
             m.ShowDialog();
+            m.Dispose();
         }
 
         private void Members_Click(object sender, EventArgs e)
         {
             Members m = new Members();
             m.ShowDialog();
+            m.Dispose();
         }
 
         private void RegFee_Click(object sender, EventArgs e)
         {
             RegFee R = new RegFee();
             R.ShowDialog();
+            R.Dispose();
         }
 
         private void ListFee_Click(object sender, EventArgs e)
         {
             ListFee R = new ListFee();
             R.ShowDialog();
+            R.Dispose();
         }
 
         private void PaymentFee_Click(object sender, EventArgs e)
         {
             PaymentFee B = new PaymentFee();
             B.ShowDialog();
+            B.Dispose();
         }
 
         private void RegCards_Click(object sender, EventArgs e)
         {
             Cards C = new Cards();
             C.ShowDialog();
+            C.Dispose();
         }
 
         private void ListCards_Click(object sender, EventArgs e)
         {
             listcards LL = new listcards();
             LL.ShowDialog();
+            LL.Dispose();
         }
 
         private void ListCardsExpire_Click(object sender, EventArgs e)
         {
             ListCardExpire LL = new ListCardExpire();
             LL.ShowDialog();
+            LL.Dispose();
         }
 
         private void Backup_Click(object sender, EventArgs e)
         {
-            // The path comes from the process working directory, not the executable's folder, so
-            // the database is found only when the app is started from its own folder.
-            string Sorce = Environment.CurrentDirectory + "\\Gym.accdb";
+            // The Gym.accdb beside the program, the one Connection.con opens, whatever the working
+            // directory is.
+            string Sorce = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Gym.accdb");
             FolderBrowserDialog F = new FolderBrowserDialog();
             if (F.ShowDialog() == DialogResult.OK)
             {
@@ -80,7 +88,7 @@ namespace Manegment_Gym
 
         private void Restore_Click(object sender, EventArgs e)
         {
-            string Sorce = Environment.CurrentDirectory + "\\Gym.accdb";
+            string Sorce = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Gym.accdb");
             OpenFileDialog F = new OpenFileDialog();
             // Only .bk files are offered, matching the name Backup_Click writes.
             F.Filter = "TextFile(*.bk) | *.bk";
@@ -88,8 +96,17 @@ namespace Manegment_Gym
             {
                 string path = F.FileName;
                 // This replaces the live database with whatever .bk file was chosen, without
-                // checking its content; File.Copy throws if Gym.accdb is held open.
-                System.IO.File.Copy(path, Sorce, true);
+                // checking its content; if the copy fails (Gym.accdb held open or read-only, or the
+                // .bk unreadable), the error is shown instead of the success message.
+                try
+                {
+                    System.IO.File.Copy(path, Sorce, true);
+                }
+                catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
+                {
+                    MessageBox.Show(ex.Message, "Get Backup", MessageBoxButtons.OK, MessageBoxIcon.Error);
+                    return;
+                }
                 MessageBox.Show("نسخه پشتیبان با موفقیت بارگزاری شد", "Get Backup", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
@@ -108,30 +125,35 @@ namespace Manegment_Gym
         {
             ListPaymentFee p = new ListPaymentFee();
             p.ShowDialog();
+            p.Dispose();
         }
 
         private void ListMembers_Click(object sender, EventArgs e)
         {
             memberlists M = new memberlists();
             M.ShowDialog();
+            M.Dispose();
         }
 
         private void Fee_Click(object sender, EventArgs e)
         {
             RegFee R = new RegFee();
             R.ShowDialog();
+            R.Dispose();
         }
 
         private void FeePayment_Click(object sender, EventArgs e)
         {
             PaymentFee B = new PaymentFee();
             B.ShowDialog();
+            B.Dispose();
         }
 
         private void Cards_Click(object sender, EventArgs e)
         {
             Cards C = new Cards();
             C.ShowDialog();
+            C.Dispose();
         }
     }
 }

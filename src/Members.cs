@@ -56,7 +56,8 @@ namespace Manegment_Gym
             txt_name.Text = dgv_members.CurrentRow.Cells[1].Value.ToString();
             txt_family.Text = dgv_members.CurrentRow.Cells[2].Value.ToString();
             txt_cmeli.Text = dgv_members.CurrentRow.Cells[3].Value.ToString();
-            pic_member.Image = Image.FromStream(new MemoryStream((byte[])dgv_members.CurrentRow.Cells[4].Value));
+            byte[] picture = dgv_members.CurrentRow.Cells[4].Value as byte[];
+            pic_member.Image = picture == null ? Properties.Resources.image_not_available : Image.FromStream(new MemoryStream(picture));
         }
 
         private void btn_picture_Click(object sender, EventArgs e)

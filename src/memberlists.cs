@@ -40,8 +40,8 @@ namespace Manegment_Gym
                 Cards f = (Cards)Application.OpenForms["Cards"];
                 // Cells are read by position in the column list: 1 name, 2 family, 3 cmeli, 4 the
                 // hidden picture column. Reordering columns in InitializeComponent changes what
-                // Cards receives, and the picture cell must hold a byte array.
-                f.GetMemberName(dgv_memberlists.CurrentRow.Cells[1].Value.ToString(), dgv_memberlists.CurrentRow.Cells[2].Value.ToString(), dgv_memberlists.CurrentRow.Cells[3].Value.ToString(), (byte[])dgv_memberlists.CurrentRow.Cells[4].Value);
+                // Cards receives; an empty picture cell is handed on as null.
+                f.GetMemberName(dgv_memberlists.CurrentRow.Cells[1].Value.ToString(), dgv_memberlists.CurrentRow.Cells[2].Value.ToString(), dgv_memberlists.CurrentRow.Cells[3].Value.ToString(), dgv_memberlists.CurrentRow.Cells[4].Value as byte[]);
                this.Close();
             }
         }

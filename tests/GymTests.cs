@@ -15,16 +15,17 @@ namespace Manegment_Gym.Tests
     {
         Main main = new Main();
         string today = ShamsiDateTime.MyDate.DateShamsi();
+        static string db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Gym.accdb");
 
         public GymTests()
         {
-            Environment.CurrentDirectory = Directory.CreateDirectory(Path.Combine(Path.GetTempPath(), Guid.NewGuid().ToString())).FullName;
+            File.Delete(db);
             Sql(File.ReadAllText(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Gym.sql")));
         }
 
         static void Sql(string sql, params object[] values)
         {
-            using (SqliteConnection con = new SqliteConnection("Data Source=Gym.accdb"))
+            using (SqliteConnection con = new SqliteConnection("Data Source=" + db))
             {
                 con.Open();
                 SqliteCommand cmd = new SqliteCommand(sql, con);
@@ -144,17 +145,22 @@ namespace Manegment_Gym.Tests
         }
 
         [Fact]
-        public void ListCardExpireShowsOnlyCardsExpiringToday()
+        public void ListCardExpireShowsCardsExpiredUpToToday()
         {
             TwoCards();
-            Menu("ListCardsExpire", f => Assert.Equal(new[] { "222" }, Column(f, "dgv_cards", 1)));
+            Sql("insert into Card(namefamily,cmeli,expirationdate) values(?,?,?)", "رضا کریمی", "333", "1499/01/01");
+            Menu("ListCardsExpire", f => Assert.Equal(new[] { "111", "222" }, Column(f, "dgv_cards", 1)));
         }
     
         [Fact]
         public void MembersRegistersEditsAndDeletes()
         {
+            Sql("insert into Members(name,family,cmeli) values(?,?,?)", "رضا", "کریمی", "333");
             Menu("AddMembers", f =>
             {
+                Mouse(f, "dgv_members", 0, "OnMouseClick");
+                Assert.Equal("کریمی", Control(f, "txt_family").Text);
+                Click(f, "btn_delete");
                 Type(f, "txt_name", "علی");
                 Type(f, "txt_family", "رضایی");
                 Click(f, "btn_register");
@@ -186,9 +192,12 @@ namespace Manegment_Gym.Tests
         public void CardsRegistersTheMemberPickedInMemberlists()
         {
             TwoMembers();
+            Sql("insert into Members(name,family,cmeli) values(?,?,?)", "رضا", "کریمی", "333");
             Menu("RegCards", f =>
             {
                 Click(f, "btn_register");
+                Dialog(() => ((Button)Control(f, "btn_members")).PerformClick(), list => Mouse(list, "dgv_memberlists", 2, "OnMouseDoubleClick"));
+                Assert.Equal("رضا کریمی", Control(f, "txt_namefamily").Text);
                 Dialog(() => ((Button)Control(f, "btn_members")).PerformClick(), list => Mouse(list, "dgv_memberlists", 0, "OnMouseDoubleClick"));
                 Assert.Equal("علی رضایی", Control(f, "txt_namefamily").Text);
                 Click(f, "btn_register");
