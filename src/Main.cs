@@ -72,9 +72,8 @@ namespace Manegment_Gym
 
         private void Backup_Click(object sender, EventArgs e)
         {
-            // The Gym.accdb beside the program, the one Connection.con opens, whatever the working
-            // directory is.
-            string Sorce = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Gym.accdb");
+            // The Gym.accdb that Connection.con opens, whatever the working directory is.
+            string Sorce = Connection.path;
             FolderBrowserDialog F = new FolderBrowserDialog();
             if (F.ShowDialog() == DialogResult.OK)
             {
@@ -88,7 +87,7 @@ namespace Manegment_Gym
 
         private void Restore_Click(object sender, EventArgs e)
         {
-            string Sorce = System.IO.Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Gym.accdb");
+            string Sorce = Connection.path;
             OpenFileDialog F = new OpenFileDialog();
             // Only .bk files are offered, matching the name Backup_Click writes.
             F.Filter = "TextFile(*.bk) | *.bk";

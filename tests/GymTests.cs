@@ -15,7 +15,7 @@ namespace Manegment_Gym.Tests
     {
         Main main = new Main();
         string today = ShamsiDateTime.MyDate.DateShamsi();
-        static string db = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "Gym.accdb");
+        static string db = Connection.path;
 
         public GymTests()
         {
