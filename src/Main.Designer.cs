@@ -18,15 +18,15 @@ namespace Manegment_Gym
             System.ComponentModel.ComponentResourceManager resources = new System.ComponentModel.ComponentResourceManager(typeof(Main));
             this.Members = new VistaPicturebox.VistaPictureBox();
             this.menuStrip1 = new System.Windows.Forms.MenuStrip();
-            this.asToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.membersToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.AddMembers = new System.Windows.Forms.ToolStripMenuItem();
             this.ListMembers = new System.Windows.Forms.ToolStripMenuItem();
-            this.assasToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.feeToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.RegFee = new System.Windows.Forms.ToolStripMenuItem();
             this.ListFee = new System.Windows.Forms.ToolStripMenuItem();
             this.PaymentFee = new System.Windows.Forms.ToolStripMenuItem();
             this.List_PaymentFee = new System.Windows.Forms.ToolStripMenuItem();
-            this.assaToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
+            this.cardsToolStripMenuItem = new System.Windows.Forms.ToolStripMenuItem();
             this.RegCards = new System.Windows.Forms.ToolStripMenuItem();
             this.ListCards = new System.Windows.Forms.ToolStripMenuItem();
             this.ListCardsExpire = new System.Windows.Forms.ToolStripMenuItem();
@@ -57,9 +57,9 @@ namespace Manegment_Gym
             // menuStrip1
             // 
             this.menuStrip1.Items.AddRange(new System.Windows.Forms.ToolStripItem[] {
-            this.asToolStripMenuItem,
-            this.assasToolStripMenuItem,
-            this.assaToolStripMenuItem,
+            this.membersToolStripMenuItem,
+            this.feeToolStripMenuItem,
+            this.cardsToolStripMenuItem,
             this.پشتیبانگیریToolStripMenuItem,
             this.دربارهماToolStripMenuItem,
             this.Exit});
@@ -69,14 +69,14 @@ namespace Manegment_Gym
             this.menuStrip1.TabIndex = 2;
             this.menuStrip1.Text = "menuStrip1";
             // 
-            // asToolStripMenuItem
+            // membersToolStripMenuItem
             // 
-            this.asToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.membersToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.AddMembers,
             this.ListMembers});
-            this.asToolStripMenuItem.Name = "asToolStripMenuItem";
-            this.asToolStripMenuItem.Size = new System.Drawing.Size(81, 20);
-            this.asToolStripMenuItem.Text = "مدیریت اعضاء";
+            this.membersToolStripMenuItem.Name = "membersToolStripMenuItem";
+            this.membersToolStripMenuItem.Size = new System.Drawing.Size(81, 20);
+            this.membersToolStripMenuItem.Text = "مدیریت اعضاء";
             // 
             // AddMembers
             // 
@@ -92,16 +92,16 @@ namespace Manegment_Gym
             this.ListMembers.Text = "لیست کل اعضاء";
             this.ListMembers.Click += new System.EventHandler(this.ListMembers_Click);
             // 
-            // assasToolStripMenuItem
+            // feeToolStripMenuItem
             // 
-            this.assasToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.feeToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.RegFee,
             this.ListFee,
             this.PaymentFee,
             this.List_PaymentFee});
-            this.assasToolStripMenuItem.Name = "assasToolStripMenuItem";
-            this.assasToolStripMenuItem.Size = new System.Drawing.Size(86, 20);
-            this.assasToolStripMenuItem.Text = "مدیریت شهریه";
+            this.feeToolStripMenuItem.Name = "feeToolStripMenuItem";
+            this.feeToolStripMenuItem.Size = new System.Drawing.Size(86, 20);
+            this.feeToolStripMenuItem.Text = "مدیریت شهریه";
             // 
             // RegFee
             // 
@@ -131,15 +131,15 @@ namespace Manegment_Gym
             this.List_PaymentFee.Text = "لیست شهریه های پرداخت شده";
             this.List_PaymentFee.Click += new System.EventHandler(this.List_PaymentFee_Click);
             // 
-            // assaToolStripMenuItem
+            // cardsToolStripMenuItem
             // 
-            this.assaToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
+            this.cardsToolStripMenuItem.DropDownItems.AddRange(new System.Windows.Forms.ToolStripItem[] {
             this.RegCards,
             this.ListCards,
             this.ListCardsExpire});
-            this.assaToolStripMenuItem.Name = "assaToolStripMenuItem";
-            this.assaToolStripMenuItem.Size = new System.Drawing.Size(113, 20);
-            this.assaToolStripMenuItem.Text = "مدیریت کارت عضویت";
+            this.cardsToolStripMenuItem.Name = "cardsToolStripMenuItem";
+            this.cardsToolStripMenuItem.Size = new System.Drawing.Size(113, 20);
+            this.cardsToolStripMenuItem.Text = "مدیریت کارت عضویت";
             // 
             // RegCards
             // 
@@ -274,9 +274,9 @@ namespace Manegment_Gym
         private VistaPicturebox.VistaPictureBox Fee;
         private VistaPicturebox.VistaPictureBox FeePayment;
         private VistaPicturebox.VistaPictureBox Cards;
-        private System.Windows.Forms.ToolStripMenuItem asToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem assasToolStripMenuItem;
-        private System.Windows.Forms.ToolStripMenuItem assaToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem membersToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem feeToolStripMenuItem;
+        private System.Windows.Forms.ToolStripMenuItem cardsToolStripMenuItem;
         private System.Windows.Forms.ToolStripMenuItem AddMembers;
         private System.Windows.Forms.ToolStripMenuItem ListMembers;
         private System.Windows.Forms.ToolStripMenuItem RegFee;
