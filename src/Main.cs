@@ -72,34 +72,29 @@ namespace Manegment_Gym
 
         private void Backup_Click(object sender, EventArgs e)
         {
-            // The Gym.accdb that Connection.con opens, whatever the working directory is.
-            string Sorce = Connection.path;
             FolderBrowserDialog F = new FolderBrowserDialog();
             if (F.ShowDialog() == DialogResult.OK)
             {
-                string Path = F.SelectedPath.ToString();
                 // The backup name is fixed and overwrite is true, so a new backup in the same
                 // folder silently replaces the previous one.
-                System.IO.File.Copy(Sorce, Path + "\\Backup.bk", true);
+                System.IO.File.Copy(Connection.path, F.SelectedPath + "\\Backup.bk", true);
                 MessageBox.Show("نسخه پشتیبان با موفقیت ایجاد شد", "Take Backup", MessageBoxButtons.OK, MessageBoxIcon.Information);
             }
         }
 
         private void Restore_Click(object sender, EventArgs e)
         {
-            string Sorce = Connection.path;
             OpenFileDialog F = new OpenFileDialog();
             // Only .bk files are offered, matching the name Backup_Click writes.
             F.Filter = "TextFile(*.bk) | *.bk";
             if (F.ShowDialog() == DialogResult.OK)
             {
-                string path = F.FileName;
                 // This replaces the live database with whatever .bk file was chosen, without
                 // checking its content; if the copy fails (Gym.accdb held open or read-only, or the
                 // .bk unreadable), the error is shown instead of the success message.
                 try
                 {
-                    System.IO.File.Copy(path, Sorce, true);
+                    System.IO.File.Copy(F.FileName, Connection.path, true);
                 }
                 catch (Exception ex) when (ex is System.IO.IOException || ex is UnauthorizedAccessException)
                 {
