@@ -25,10 +25,8 @@ namespace Manegment_Gym
         /// </summary>
         public void show()
         {
-            DataTable dt = new DataTable();
             DataBase db = new DataBase();
-            dt = db.MySelect("select * from Card");
-            dgv_cards.DataSource = dt;
+            dgv_cards.DataSource = db.MySelect("select * from Card");
         }
         /// <summary>
         /// Fills the grid once when the window opens.
