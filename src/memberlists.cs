@@ -20,14 +20,12 @@ namespace Manegment_Gym
             InitializeComponent();
         }
 
-        DataTable dt = new DataTable();
         DataBase db = new DataBase();
         static OleDbConnection con = new OleDbConnection(Connection.con);
 
         private void memberlists_Load(object sender, EventArgs e)
         {
-            dt = db.MySelect("select * from Members");
-            dgv_memberlists.DataSource = dt;
+            dgv_memberlists.DataSource = db.MySelect("select * from Members");
         }
 
         private void dgv_memberlists_MouseDoubleClick(object sender, MouseEventArgs e)
